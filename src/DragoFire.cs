@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class DragoFire : MonoBehaviour {
+  public void Activate(bool active) => enabled = active;
+}
